@@ -1191,5 +1191,629 @@ namespace LannoVex.TermWebService {
         /// <remarks/>
         goyu,
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class exportTerm {
+        
+        private loginAPI loginAPITemp;
+        
+        private dalrinixExportTermAPI[] filesTemp;
+        
+        private dalrinixExportTermOptionsAPI optionsTemp;
+        
+        /// <remarks/>
+        public loginAPI loginAPI {
+            get {
+                return this.loginAPITemp;
+            }
+            set {
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixExportTermAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixExportTermOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class exportTermResponse {
+        
+        private dalrinixTermFileDescriptorAPI[] returnTemp;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixTermFileDescriptorAPI[] @return {
+            get {
+                return this.returnTemp;
+            }
+            set {
+                this.returnTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class checkTermCompletion {
+        
+        private loginAPI loginAPITemp;
+        
+        private dalrinixTermBaseFileDescriptorAPI[] filesTemp;
+        
+        private dalrinixCheckTermCompletionOptionsAPI optionsTemp;
+        
+        /// <remarks/>
+        public loginAPI loginAPI {
+            get {
+                return this.loginAPITemp;
+            }
+            set {
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixTermBaseFileDescriptorAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixCheckTermCompletionOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class checkTermCompletionResponse {
+        
+        private dalrinixTermStatusResponseAPI[] returnTemp;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixTermStatusResponseAPI[] @return {
+            get {
+                return this.returnTemp;
+            }
+            set {
+                this.returnTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class downloadTermMTOM {
+        
+        private loginAPI loginAPITemp;
+        
+        private dalrinixTermBaseFileDescriptorAPI[] filesTemp;
+        
+        private dalrinixDownloadTermMTOMOptionsAPI optionsTemp;
+        
+        /// <remarks/>
+        public loginAPI loginAPI {
+            get {
+                return this.loginAPITemp;
+            }
+            set {
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixTermBaseFileDescriptorAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadTermMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class downloadTermMTOMResponse {
+        
+        private dalrinixTermMTOMResponseAPI[] returnTemp;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixTermMTOMResponseAPI[] @return {
+            get {
+                return this.returnTemp;
+            }
+            set {
+                this.returnTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class importTermMTOM {
+        
+        private loginAPI loginAPITemp;
+        
+        private dalrinixImportTermMTOMAPI[] filesTemp;
+        
+        private dalrinixImportTermMTOMOptionsAPI optionsTemp;
+        
+        /// <remarks/>
+        public loginAPI loginAPI {
+            get {
+                return this.loginAPITemp;
+            }
+            set {
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixImportTermMTOMAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixImportTermMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class importTermMTOMResponse {
+        
+        private dalrinixTermFileDescriptorAPI[] returnTemp;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixTermFileDescriptorAPI[] @return {
+            get {
+                return this.returnTemp;
+            }
+            set {
+                this.returnTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class downloadTermURL {
+        
+        private loginAPI loginAPITemp;
+        
+        private dalrinixTermBaseFileDescriptorAPI[] filesTemp;
+        
+        private dalrinixDownloadTermURLOptionsAPI optionsTemp;
+        
+        /// <remarks/>
+        public loginAPI loginAPI {
+            get {
+                return this.loginAPITemp;
+            }
+            set {
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixTermBaseFileDescriptorAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadTermURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class downloadTermURLResponse {
+        
+        private dalrinixTermURLResponseAPI[] returnTemp;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixTermURLResponseAPI[] @return {
+            get {
+                return this.returnTemp;
+            }
+            set {
+                this.returnTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class importTermURL {
+        
+        private loginAPI loginAPITemp;
+        
+        private dalrinixImportTermURLAPI[] filesTemp;
+        
+        private dalrinixImportTermURLOptionsAPI optionsTemp;
+        
+        /// <remarks/>
+        public loginAPI loginAPI {
+            get {
+                return this.loginAPITemp;
+            }
+            set {
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixImportTermURLAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixImportTermURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class importTermURLResponse {
+        
+        private dalrinixTermFileDescriptorAPI[] returnTemp;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixTermFileDescriptorAPI[] @return {
+            get {
+                return this.returnTemp;
+            }
+            set {
+                this.returnTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class loginAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixExportTermAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixExportTermOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixTermFileDescriptorAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixTermBaseFileDescriptorAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCheckTermCompletionOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixTermStatusResponseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadTermMTOMOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixTermMTOMResponseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixImportTermMTOMAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixImportTermMTOMOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadTermURLOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixTermURLResponseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixImportTermURLAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixImportTermURLOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixImportTermOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixImportTermAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2556.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://term.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixTermBaseResponseAPI {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class exportTermCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public exportTermCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public dalrinixTermFileDescriptorAPI[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((dalrinixTermFileDescriptorAPI[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class checkTermCompletionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public checkTermCompletionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public dalrinixTermStatusResponseAPI[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((dalrinixTermStatusResponseAPI[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class downloadTermMTOMCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public downloadTermMTOMCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public dalrinixTermMTOMResponseAPI[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((dalrinixTermMTOMResponseAPI[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class importTermMTOMCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public importTermMTOMCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public dalrinixTermFileDescriptorAPI[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((dalrinixTermFileDescriptorAPI[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class downloadTermURLCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public downloadTermURLCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public dalrinixTermURLResponseAPI[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((dalrinixTermURLResponseAPI[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class importTermURLCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public importTermURLCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public dalrinixTermFileDescriptorAPI[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((dalrinixTermFileDescriptorAPI[])(this.results[0]));
+            }
+        }
+    }
 }
 #pragma warning restore 1591

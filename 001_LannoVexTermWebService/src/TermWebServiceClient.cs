@@ -42,6 +42,7 @@ namespace LannoVex.TermWebService {
         public TermWebServiceClient() {
         }
         
+#if NETFRAMEWORK
         public TermWebServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -54,6 +55,7 @@ namespace LannoVex.TermWebService {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public TermWebServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
