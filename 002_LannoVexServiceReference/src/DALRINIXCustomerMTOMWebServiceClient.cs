@@ -12,6 +12,7 @@ namespace LannoVex.ServiceReference {
         public DALRINIXCustomerMTOMWebServiceClient() {
         }
         
+#if NETFRAMEWORK
         public DALRINIXCustomerMTOMWebServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -24,6 +25,7 @@ namespace LannoVex.ServiceReference {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public DALRINIXCustomerMTOMWebServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -1227,7 +1229,7 @@ namespace LannoVex.ServiceReference {
             return base.Channel.obtainProjectAllStatistics(request);
         }
         
-        public LannoVex.ServiceReference.dalrinixObtainProjectAllStatisticsResponseAPI obtainProjectAllStatistics(LannoVex.ServiceReference.loginAPI loginAPI, LannoVex.ServiceReference.dalrinixProjectDescriptorAPI project, Nullable<LannoVex.ServiceReference.languageCODE>[] options) {
+        public LannoVex.ServiceReference.dalrinixObtainProjectAllStatisticsResponseAPI obtainProjectAllStatistics(LannoVex.ServiceReference.loginAPI loginAPI, LannoVex.ServiceReference.dalrinixProjectDescriptorAPI project, Nullable<LannoVex.TermWebService.languageCODE>[] options) {
             LannoVex.ServiceReference.obtainProjectAllStatistics inValue = new LannoVex.ServiceReference.obtainProjectAllStatistics();
             inValue.loginAPI = loginAPI;
             inValue.project = project;
@@ -1241,7 +1243,7 @@ namespace LannoVex.ServiceReference {
             return base.Channel.obtainProjectAllStatisticsAsync(request);
         }
         
-        public System.Threading.Tasks.Task<LannoVex.ServiceReference.obtainProjectAllStatisticsResponse> obtainProjectAllStatisticsAsync(LannoVex.ServiceReference.loginAPI loginAPI, LannoVex.ServiceReference.dalrinixProjectDescriptorAPI project, Nullable<LannoVex.ServiceReference.languageCODE>[] options) {
+        public System.Threading.Tasks.Task<LannoVex.ServiceReference.obtainProjectAllStatisticsResponse> obtainProjectAllStatisticsAsync(LannoVex.ServiceReference.loginAPI loginAPI, LannoVex.ServiceReference.dalrinixProjectDescriptorAPI project, Nullable<LannoVex.TermWebService.languageCODE>[] options) {
             LannoVex.ServiceReference.obtainProjectAllStatistics inValue = new LannoVex.ServiceReference.obtainProjectAllStatistics();
             inValue.loginAPI = loginAPI;
             inValue.project = project;

@@ -138,15 +138,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadReferenceMaterialsURL : object {
         
-        private dalrinixDownloadReferenceFilesURL requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixDownloadReferenceMaterialsAPI[] sourcesTemp;
+        
+        private dalrinixDownloadReferenceMaterialsURLOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadReferenceFilesURL request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("sources")]
+        public dalrinixDownloadReferenceMaterialsAPI[] sources {
+            get {
+                return this.sourcesTemp;
+            }
+            set {
+                this.sourcesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadReferenceMaterialsURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -157,10 +182,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadReferenceMaterialsURLResponse : object {
         
-        private dalrinixDownloadReferenceFilesURLResponse returnTemp;
+        private dalrinixReferenceMaterialsURLResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadReferenceFilesURLResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixReferenceMaterialsURLResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -176,15 +202,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectExtraInfo : object {
         
-        private dalrinixObtainProjectInfoAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixObtainProjectExtraInfoOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixObtainProjectInfoAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixObtainProjectExtraInfoOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -195,10 +245,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectExtraInfoResponse : object {
         
-        private dalrinixObtainProjectInfoResponseAPI returnTemp;
+        private dalrinixObtainProjectExtraInfoResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixObtainProjectInfoResponseAPI @return {
+        public dalrinixObtainProjectExtraInfoResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -214,15 +264,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectsSimilarity : object {
         
-        private dalrinixSimilarityRequestAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixSimilarityDescriptorAPI[] similarityDescriptorsTemp;
+        
+        private dalrinixObtainProjectsSimilarityOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixSimilarityRequestAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("similarityDescriptors")]
+        public dalrinixSimilarityDescriptorAPI[] similarityDescriptors {
+            get {
+                return this.similarityDescriptorsTemp;
+            }
+            set {
+                this.similarityDescriptorsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixObtainProjectsSimilarityOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -233,10 +308,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectsSimilarityResponse : object {
         
-        private dalrinixSimilarityResponseAPI returnTemp;
+        private dalrinixProjectsSimilarityResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixSimilarityResponseAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectsSimilarityResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -252,15 +328,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class moveProjectWorkflow : object {
         
-        private dalrinixMoveProjectWorkflowAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixMoveProjectWorkflowAPI workflowMoveTemp;
+        
+        private dalrinixMoveProjectWorkflowOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixMoveProjectWorkflowAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixMoveProjectWorkflowAPI workflowMove {
+            get {
+                return this.workflowMoveTemp;
+            }
+            set {
+                this.workflowMoveTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixMoveProjectWorkflowOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -271,10 +371,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class moveProjectWorkflowResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixMoveProjectWorkflowResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        public dalrinixMoveProjectWorkflowResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -290,15 +390,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateReferenceFilesURL : object {
         
-        private dalrinixUpdateReferenceFilesURL requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixUpdateReferenceFilesURLAPI referenceFilesTemp;
+        
+        private dalrinixUpdateReferenceFilesURLOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateReferenceFilesURL request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateReferenceFilesURLAPI referenceFiles {
+            get {
+                return this.referenceFilesTemp;
+            }
+            set {
+                this.referenceFilesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateReferenceFilesURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -309,10 +433,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateReferenceFilesURLResponse : object {
         
-        private dalrinixUpdateReferenceFilesURLResponse returnTemp;
+        private dalrinixUpdateReferenceFilesURLResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixUpdateReferenceFilesURLResponse @return {
+        public dalrinixUpdateReferenceFilesURLResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -328,15 +452,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectURL : object {
         
-        private dalrinixDownloadProjectOptionsAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixDownloadProjectURLOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectOptionsAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadProjectURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -347,10 +495,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectURLResponse : object {
         
-        private dalrinixDownloadProjectFileURLResponse returnTemp;
+        private dalrinixDownloadProjectURLResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectFileURLResponse @return {
+        public dalrinixDownloadProjectURLResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -366,15 +514,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainPMProjectEditorLink : object {
         
-        private dalrinixOpenProjectAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixObtainPMProjectEditorLinkOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixOpenProjectAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixObtainPMProjectEditorLinkOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -385,10 +557,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainPMProjectEditorLinkResponse : object {
         
-        private dalrinixPMEditorLinkResponse returnTemp;
+        private dalrinixObtainPMProjectEditorLinkResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixPMEditorLinkResponse @return {
+        public dalrinixObtainPMProjectEditorLinkResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -404,15 +576,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectFileMTOM : object {
         
-        private dalrinixDownloadProjectOptionsAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixFileDescriptorAPI[] filesTemp;
+        
+        private dalrinixDownloadProjectFileMTOMOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectOptionsAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixFileDescriptorAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadProjectFileMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -423,10 +620,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectFileMTOMResponse : object {
         
-        private dalrinixDownloadProjectFileMTOMResponse returnTemp;
+        private dalrinixProjectFileMTOMAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectFileMTOMResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectFileMTOMAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -442,15 +640,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateTranslationFilesURL : object {
         
-        private dalrinixUpdateTranslationFilesURL requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixUpdateTranslationFilesURLAPI filesTemp;
+        
+        private dalrinixUpdateTranslationFilesURLOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateTranslationFilesURL request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateTranslationFilesURLAPI files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateTranslationFilesURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -461,10 +683,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateTranslationFilesURLResponse : object {
         
-        private dalrinixUpdateTranslationFilesURLResponse returnTemp;
+        private dalrinixUpdateTranslationFilesURLResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixUpdateTranslationFilesURLResponse @return {
+        public dalrinixUpdateTranslationFilesURLResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -480,15 +702,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkProjectCompletion : object {
         
-        private dalrinixCheckProjectCompletionAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixCheckProjectCompletionOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixCheckProjectCompletionAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixCheckProjectCompletionOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -499,10 +745,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkProjectCompletionResponse : object {
         
-        private dalrinixCheckProjectCompletionOperationStatusAPI returnTemp;
+        private dalrinixCheckProjectCompletionResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixCheckProjectCompletionOperationStatusAPI @return {
+        public dalrinixCheckProjectCompletionResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -518,15 +764,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainJobMetrics : object {
         
-        private dalrinixObtainJobMetricsAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobDescriptorAPI[] jobsTemp;
+        
+        private dalrinixObtainJobMetricsOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixObtainJobMetricsAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jobs")]
+        public dalrinixJobDescriptorAPI[] jobs {
+            get {
+                return this.jobsTemp;
+            }
+            set {
+                this.jobsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixObtainJobMetricsOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -537,10 +808,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainJobMetricsResponse : object {
         
-        private dalrinixObtainJobMetricsResponseAPI returnTemp;
+        private dalrinixJobMetricsResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixObtainJobMetricsResponseAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobMetricsResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -556,15 +828,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectMetricsMTOM : object {
         
-        private dalrinixDownloadProjectMetricsMTOM requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixDownloadProjectMetricsMTOMOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectMetricsMTOM request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadProjectMetricsMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -575,10 +871,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectMetricsMTOMResponse : object {
         
-        private dalrinixDownloadProjectMetricsMTOMResponse returnTemp;
+        private dalrinixDownloadProjectMetricsMTOMResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectMetricsMTOMResponse @return {
+        public dalrinixDownloadProjectMetricsMTOMResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -594,15 +890,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class generateJobFile : object {
         
-        private dalrinixGenerateSpecificJobFileAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobDescriptorAPI[] jobsTemp;
+        
+        private dalrinixGenerateJobFileOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixGenerateSpecificJobFileAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jobs")]
+        public dalrinixJobDescriptorAPI[] jobs {
+            get {
+                return this.jobsTemp;
+            }
+            set {
+                this.jobsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixGenerateJobFileOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -613,10 +934,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class generateJobFileResponse : object {
         
-        private dalrinixFileResponse returnTemp;
+        private dalrinixJobFileBaseResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixFileResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobFileBaseResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -632,15 +954,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateReferenceFilesMTOM : object {
         
-        private dalrinixUpdateReferenceFilesMTOM requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixUpdateReferenceFilesMTOMAPI referenceFilesTemp;
+        
+        private dalrinixUpdateReferenceFilesMTOMOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateReferenceFilesMTOM request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateReferenceFilesMTOMAPI referenceFiles {
+            get {
+                return this.referenceFilesTemp;
+            }
+            set {
+                this.referenceFilesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateReferenceFilesMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -651,10 +997,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateReferenceFilesMTOMResponse : object {
         
-        private dalrinixUpdateReferenceFilesMTOMResponse returnTemp;
+        private dalrinixUpdateReferenceFilesMTOMResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixUpdateReferenceFilesMTOMResponse @return {
+        public dalrinixUpdateReferenceFilesMTOMResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -670,15 +1016,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadJobMTOM : object {
         
-        private dalrinixDownloadJobMTOM requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobDescriptorAPI[] jobsTemp;
+        
+        private dalrinixDownloadJobMTOMOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadJobMTOM request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jobs")]
+        public dalrinixJobDescriptorAPI[] jobs {
+            get {
+                return this.jobsTemp;
+            }
+            set {
+                this.jobsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadJobMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -689,10 +1060,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadJobMTOMResponse : object {
         
-        private dalrinixDownloadJobMTOMResponse returnTemp;
+        private dalrinixJobFileMTOMResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadJobMTOMResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobFileMTOMResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -708,15 +1080,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateJobStepProperty : object {
         
-        private dalrinixUpdateJobStepPropertyAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixUpdateJobStepPropertyAPI updatesTemp;
+        
+        private dalrinixUpdateJobStepPropertyOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateJobStepPropertyAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateJobStepPropertyAPI updates {
+            get {
+                return this.updatesTemp;
+            }
+            set {
+                this.updatesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateJobStepPropertyOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -727,10 +1123,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateJobStepPropertyResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixUpdateJobStepPropertyResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        public dalrinixUpdateJobStepPropertyResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -746,15 +1142,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateJobWorkflowActivity : object {
         
-        private dalrinixUpdateJobWorkflowActivityAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobDescriptorAPI[] jobsTemp;
+        
+        private dalrinixUpdateJobWorkflowActivityOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateJobWorkflowActivityAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jobs")]
+        public dalrinixJobDescriptorAPI[] jobs {
+            get {
+                return this.jobsTemp;
+            }
+            set {
+                this.jobsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateJobWorkflowActivityOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -765,10 +1186,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateJobWorkflowActivityResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixJobWorkflowActivityResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobWorkflowActivityResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -784,15 +1206,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkProjectFileCompletion : object {
         
-        private dalrinixCheckProjectCompletionAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixFileDescriptorAPI[] filesTemp;
+        
+        private dalrinixCheckProjectFileCompletionOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixCheckProjectCompletionAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixFileDescriptorAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixCheckProjectFileCompletionOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -803,10 +1250,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkProjectFileCompletionResponse : object {
         
-        private dalrinixCheckProjectFileCompletionOperationStatusAPI returnTemp;
+        private dalrinixProjectFileStatusResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixCheckProjectFileCompletionOperationStatusAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectFileStatusResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -822,15 +1270,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadReferenceMaterialsMTOM : object {
         
-        private dalrinixDownloadReferenceFilesMTOM requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixDownloadReferenceMaterialsAPI[] sourcesTemp;
+        
+        private dalrinixDownloadReferenceMaterialsMTOMOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadReferenceFilesMTOM request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("sources")]
+        public dalrinixDownloadReferenceMaterialsAPI[] sources {
+            get {
+                return this.sourcesTemp;
+            }
+            set {
+                this.sourcesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadReferenceMaterialsMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -841,10 +1314,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadReferenceMaterialsMTOMResponse : object {
         
-        private dalrinixDownloadReferenceFilesMTOMResponse returnTemp;
+        private dalrinixReferenceMaterialsMTOMResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadReferenceFilesMTOMResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixReferenceMaterialsMTOMResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -860,15 +1334,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateProjectActivity : object {
         
-        private dalrinixUpdateProjectActivityAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI[] projectsTemp;
+        
+        private dalrinixUpdateProjectActivityOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateProjectActivityAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("projects")]
+        public dalrinixProjectDescriptorAPI[] projects {
+            get {
+                return this.projectsTemp;
+            }
+            set {
+                this.projectsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateProjectActivityOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -879,10 +1378,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateProjectActivityResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixProjectActivityResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectActivityResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -898,15 +1398,51 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateProjectWorkflow : object {
         
-        private dalrinixUpdateProjectWorkflowAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixUpdateWorkflowAPI workflowTemp;
+        
+        private dalrinixUpdateProjectWorkflowOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateProjectWorkflowAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateWorkflowAPI workflow {
+            get {
+                return this.workflowTemp;
+            }
+            set {
+                this.workflowTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateProjectWorkflowOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -917,10 +1453,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateProjectWorkflowResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixUpdateProjectWorkflowResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        public dalrinixUpdateProjectWorkflowResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -936,15 +1472,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class generateProjectFile : object {
         
-        private dalrinixGenerateSpecificProjectFileAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixGenerateProjectFileOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixGenerateSpecificProjectFileAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixGenerateProjectFileOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -955,10 +1515,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class generateProjectFileResponse : object {
         
-        private dalrinixFileResponse returnTemp;
+        private dalrinixGenerateProjectFileResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixFileResponse @return {
+        public dalrinixGenerateProjectFileResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -974,15 +1534,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainPMTemplateEditorLink : object {
         
-        private dalrinixOpenTemplateAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixTemplateDescriptorAPI templateTemp;
+        
+        private dalrinixObtainPMTemplateEditorLinkOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixOpenTemplateAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixTemplateDescriptorAPI template {
+            get {
+                return this.templateTemp;
+            }
+            set {
+                this.templateTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixObtainPMTemplateEditorLinkOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -993,10 +1577,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainPMTemplateEditorLinkResponse : object {
         
-        private dalrinixPMEditorLinkResponse returnTemp;
+        private dalrinixObtainPMTemplateEditorLinkResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixPMEditorLinkResponse @return {
+        public dalrinixObtainPMTemplateEditorLinkResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1012,15 +1596,51 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateJobGroupWorkflow : object {
         
-        private dalrinixUpdateJobGroupWorkflowAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobGroupDescriptorAPI jobGroupTemp;
+        
+        private dalrinixUpdateWorkflowAPI workflowTemp;
+        
+        private dalrinixUpdateJobGroupWorkflowOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateJobGroupWorkflowAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixJobGroupDescriptorAPI jobGroup {
+            get {
+                return this.jobGroupTemp;
+            }
+            set {
+                this.jobGroupTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateWorkflowAPI workflow {
+            get {
+                return this.workflowTemp;
+            }
+            set {
+                this.workflowTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateJobGroupWorkflowOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1031,10 +1651,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateJobGroupWorkflowResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixUpdateJobGroupWorkflowResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        public dalrinixUpdateJobGroupWorkflowResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1050,15 +1670,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateProjectEstimates : object {
         
-        private dalrinixUpdateProjectEstimatesAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixUpdateProjectEstimatesAPI estimatesUpdateTemp;
+        
+        private dalrinixUpdateProjectEstimatesOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateProjectEstimatesAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateProjectEstimatesAPI estimatesUpdate {
+            get {
+                return this.estimatesUpdateTemp;
+            }
+            set {
+                this.estimatesUpdateTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateProjectEstimatesOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1069,10 +1713,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateProjectEstimatesResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixUpdateProjectEstimatesResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        public dalrinixUpdateProjectEstimatesResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1088,15 +1732,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class moveJobWorkflow : object {
         
-        private dalrinixMoveJobWorkflowAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobWorkflowMoveAPI[] workflowJobMoveTemp;
+        
+        private dalrinixMoveJobWorkflowOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixMoveJobWorkflowAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("workflowJobMove")]
+        public dalrinixJobWorkflowMoveAPI[] workflowJobMove {
+            get {
+                return this.workflowJobMoveTemp;
+            }
+            set {
+                this.workflowJobMoveTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixMoveJobWorkflowOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1107,10 +1776,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class moveJobWorkflowResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixMoveJobWorkflowResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        public dalrinixMoveJobWorkflowResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1126,15 +1795,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadJobFileMTOM : object {
         
-        private dalrinixDownloadJobFileMTOM requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixFileDescriptorAPI[] filesTemp;
+        
+        private dalrinixDownloadJobFileMTOMOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadJobFileMTOM request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixFileDescriptorAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadJobFileMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1145,10 +1839,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadJobFileMTOMResponse : object {
         
-        private dalrinixDownloadJobFileMTOMResponse returnTemp;
+        private dalrinixJobFileMTOMResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadJobFileMTOMResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobFileMTOMResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -1164,15 +1859,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectMetricsURL : object {
         
-        private dalrinixDownloadProjectMetricsURL requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixDownloadProjectMetricsURLOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectMetricsURL request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadProjectMetricsURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1183,10 +1902,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectMetricsURLResponse : object {
         
-        private dalrinixDownloadProjectMetricsURLResponse returnTemp;
+        private dalrinixDownloadProjectMetricsURLResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectMetricsURLResponse @return {
+        public dalrinixDownloadProjectMetricsURLResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1202,15 +1921,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectMTOM : object {
         
-        private dalrinixDownloadProjectOptionsAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixDownloadProjectMTOMOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectOptionsAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadProjectMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1221,10 +1964,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectMTOMResponse : object {
         
-        private dalrinixDownloadProjectMTOMResponse returnTemp;
+        private dalrinixDownloadProjectMTOMResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectMTOMResponse @return {
+        public dalrinixDownloadProjectMTOMResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1240,15 +1983,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateTranslationFilesMTOM : object {
         
-        private dalrinixUpdateTranslationFilesMTOM requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixUpdateTranslationFilesMTOMAPI filesTemp;
+        
+        private dalrinixUpdateTranslationFilesMTOMOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateTranslationFilesMTOM request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateTranslationFilesMTOMAPI files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateTranslationFilesMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1259,10 +2026,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateTranslationFilesMTOMResponse : object {
         
-        private dalrinixUpdateTranslationFilesMTOMResponse returnTemp;
+        private dalrinixUpdateTranslationFilesMTOMResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixUpdateTranslationFilesMTOMResponse @return {
+        public dalrinixUpdateTranslationFilesMTOMResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1278,15 +2045,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class createProjectURL : object {
         
-        private dalrinixCreateProjectAdvancedAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectURLAPI projectTemp;
+        
+        private dalrinixCreateProjectURLOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixCreateProjectAdvancedAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectURLAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixCreateProjectURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1297,10 +2088,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class createProjectURLResponse : object {
         
-        private dalrinixCreateUpdateProjectResponseAPI returnTemp;
+        private dalrinixCreateProjectURLResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixCreateUpdateProjectResponseAPI @return {
+        public dalrinixCreateProjectURLResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1316,15 +2107,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class createProjectMTOM : object {
         
-        private dalrinixCreateProjectMTOM requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectMTOMAPI projectTemp;
+        
+        private dalrinixCreateProjectMTOMOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixCreateProjectMTOM request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectMTOMAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixCreateProjectMTOMOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1335,10 +2150,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class createProjectMTOMResponse : object {
         
-        private dalrinixCreateUpdateProjectResponseAPI returnTemp;
+        private dalrinixCreateProjectMTOMResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixCreateUpdateProjectResponseAPI @return {
+        public dalrinixCreateProjectMTOMResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1354,15 +2169,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkJobCompletion : object {
         
-        private dalrinixCheckProjectCompletionAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobDescriptorAPI[] jobsTemp;
+        
+        private dalrinixCheckJobCompletionOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixCheckProjectCompletionAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jobs")]
+        public dalrinixJobDescriptorAPI[] jobs {
+            get {
+                return this.jobsTemp;
+            }
+            set {
+                this.jobsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixCheckJobCompletionOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1373,10 +2213,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkJobCompletionResponse : object {
         
-        private dalrinixCheckProjectCompletionOperationStatusAPI returnTemp;
+        private dalrinixJobStatusResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixCheckProjectCompletionOperationStatusAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobStatusResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -1392,15 +2233,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainJobExtraInfo : object {
         
-        private dalrinixObtainJobInfoAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobDescriptorAPI[] jobsTemp;
+        
+        private dalrinixObtainJobExtraInfoOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixObtainJobInfoAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jobs")]
+        public dalrinixJobDescriptorAPI[] jobs {
+            get {
+                return this.jobsTemp;
+            }
+            set {
+                this.jobsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixObtainJobExtraInfoOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1411,10 +2277,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainJobExtraInfoResponse : object {
         
-        private dalrinixObtainJobInfoResponseAPI returnTemp;
+        private dalrinixJobExtraInfoResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixObtainJobInfoResponseAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobExtraInfoResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -1430,15 +2297,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class startProject : object {
         
-        private dalrinixStartProjectAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI[] projectsTemp;
+        
+        private dalrinixStartProjectOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixStartProjectAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("projects")]
+        public dalrinixProjectDescriptorAPI[] projects {
+            get {
+                return this.projectsTemp;
+            }
+            set {
+                this.projectsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixStartProjectOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1449,10 +2341,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class startProjectResponse : object {
         
-        private dalrinixStartProjectResponseAPI returnTemp;
+        private dalrinixProjectStartResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixStartProjectResponseAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectStartResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -1468,15 +2361,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class generateProjectsSimilarity : object {
         
-        private dalrinixSimilarityRequestAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectsSimilarityPairAPI[] projectsSimilarityTemp;
+        
+        private dalrinixGenerateProjectsSimilarityOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixSimilarityRequestAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("projectsSimilarity")]
+        public dalrinixProjectsSimilarityPairAPI[] projectsSimilarity {
+            get {
+                return this.projectsSimilarityTemp;
+            }
+            set {
+                this.projectsSimilarityTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixGenerateProjectsSimilarityOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1487,10 +2405,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class generateProjectsSimilarityResponse : object {
         
-        private dalrinixSimilarityResponseAPI returnTemp;
+        private dalrinixProjectsSimilarityDescriptorAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixSimilarityResponseAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectsSimilarityDescriptorAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -1506,15 +2425,52 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class assignLinguistToProject : object {
         
-        private dalrinixAssignLinguistToProjectAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixStepLinguistAssignmentAPI[] stepLinguistAssignmentsTemp;
+        
+        private dalrinixAssignLinguistToProjectOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixAssignLinguistToProjectAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("stepLinguistAssignments")]
+        public dalrinixStepLinguistAssignmentAPI[] stepLinguistAssignments {
+            get {
+                return this.stepLinguistAssignmentsTemp;
+            }
+            set {
+                this.stepLinguistAssignmentsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixAssignLinguistToProjectOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1525,10 +2481,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class assignLinguistToProjectResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixAssignLinguistToProjectResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        public dalrinixAssignLinguistToProjectResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1544,15 +2500,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadJobURL : object {
         
-        private dalrinixDownloadJobFileMTOM requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobDescriptorAPI[] jobsTemp;
+        
+        private dalrinixDownloadJobURLOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadJobFileMTOM request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jobs")]
+        public dalrinixJobDescriptorAPI[] jobs {
+            get {
+                return this.jobsTemp;
+            }
+            set {
+                this.jobsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadJobURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1563,10 +2544,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadJobURLResponse : object {
         
-        private dalrinixDownloadJobFileURLResponse returnTemp;
+        private dalrinixJobFileURLResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadJobFileURLResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobFileURLResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -1582,15 +2564,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class assignLinguistToJob : object {
         
-        private dalrinixAssignLinguistToJobAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobLinguistAssignmentAPI[] jobLinguistAssignmentsTemp;
+        
+        private dalrinixAssignLinguistToJobOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixAssignLinguistToJobAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jobLinguistAssignments")]
+        public dalrinixJobLinguistAssignmentAPI[] jobLinguistAssignments {
+            get {
+                return this.jobLinguistAssignmentsTemp;
+            }
+            set {
+                this.jobLinguistAssignmentsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixAssignLinguistToJobOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1601,10 +2608,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class assignLinguistToJobResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixJobLinguistAssignmentResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobLinguistAssignmentResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -1620,15 +2628,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateTargetLanguages : object {
         
-        private dalrinixUpdateTargetLanguagesAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixUpdateTargetLanguagesAPI languagesTemp;
+        
+        private dalrinixUpdateTargetLanguagesOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateTargetLanguagesAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateTargetLanguagesAPI languages {
+            get {
+                return this.languagesTemp;
+            }
+            set {
+                this.languagesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateTargetLanguagesOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1639,10 +2671,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateTargetLanguagesResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixUpdateTargetLanguagesResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        public dalrinixUpdateTargetLanguagesResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1658,15 +2690,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class findProject : object {
         
-        private dalrinixFindProjectAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixFilterProjectAPI filterTemp;
+        
+        private dalrinixFindProjectOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixFindProjectAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixFilterProjectAPI filter {
+            get {
+                return this.filterTemp;
+            }
+            set {
+                this.filterTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixFindProjectOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1677,10 +2733,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class findProjectResponse : object {
         
-        private dalrinixFindProjectResponseAPI returnTemp;
+        private dalrinixProjectDetailsResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixFindProjectResponseAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectDetailsResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -1696,15 +2753,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateProjectStepProperty : object {
         
-        private dalrinixUpdateProjectStepPropertyAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixUpdateProjectStepPropertyAPI stepPropertyTemp;
+        
+        private dalrinixUpdateProjectStepPropertyOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateProjectStepPropertyAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateProjectStepPropertyAPI stepProperty {
+            get {
+                return this.stepPropertyTemp;
+            }
+            set {
+                this.stepPropertyTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateProjectStepPropertyOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1715,10 +2796,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateProjectStepPropertyResponse : object {
         
-        private dalrinixEmptyResponse returnTemp;
+        private dalrinixUpdateProjectStepPropertyResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixEmptyResponse @return {
+        public dalrinixUpdateProjectStepPropertyResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1734,15 +2815,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectAllStatistics : object {
         
-        private dalrinixObtainProjectStatisticsAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private Nullable<LannoVex.TermWebService.languageCODE>[] optionsTemp;
         
         /// <remarks/>
-        public dalrinixObtainProjectStatisticsAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("options", IsNullable=true)]
+        public Nullable<LannoVex.TermWebService.languageCODE>[] options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1753,10 +2859,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectAllStatisticsResponse : object {
         
-        private dalrinixObtainProjectStatisticsResponseAPI returnTemp;
+        private dalrinixObtainProjectAllStatisticsResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixObtainProjectStatisticsResponseAPI @return {
+        public dalrinixObtainProjectAllStatisticsResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1772,15 +2878,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkProjectAnalysisCompletion : object {
         
-        private dalrinixWaitForAnalysesAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixCheckProjectAnalysisCompletionOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixWaitForAnalysesAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixCheckProjectAnalysisCompletionOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1791,10 +2921,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkProjectAnalysisCompletionResponse : object {
         
-        private dalrinixWaitForAnalysesOperationStatusAPI returnTemp;
+        private dalrinixCheckProjectAnalysisCompletionResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixWaitForAnalysesOperationStatusAPI @return {
+        public dalrinixCheckProjectAnalysisCompletionResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1810,15 +2940,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateProject : object {
         
-        private dalrinixUpdateProjectAdvancedAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixUpdateProjectAPI[] projectsTemp;
+        
+        private dalrinixUpdateProjectOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixUpdateProjectAdvancedAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("projects")]
+        public dalrinixUpdateProjectAPI[] projects {
+            get {
+                return this.projectsTemp;
+            }
+            set {
+                this.projectsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateProjectOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1829,10 +2984,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class updateProjectResponse : object {
         
-        private dalrinixCreateUpdateProjectResponseAPI returnTemp;
+        private dalrinixProjectUpdateResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixCreateUpdateProjectResponseAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectUpdateResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -1848,15 +3004,27 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class getDALRINIXInfo : object {
         
-        private dalrinixGetPMInfoAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixGetDALRINIXInfoOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixGetPMInfoAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixGetDALRINIXInfoOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1867,10 +3035,10 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class getDALRINIXInfoResponse : object {
         
-        private dalrinixGetPMInfoResponseAPI returnTemp;
+        private dalrinixGetDALRINIXInfoResponseAPI returnTemp;
         
         /// <remarks/>
-        public dalrinixGetPMInfoResponseAPI @return {
+        public dalrinixGetDALRINIXInfoResponseAPI @return {
             get {
                 return this.returnTemp;
             }
@@ -1886,15 +3054,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectEstimates : object {
         
-        private dalrinixObtainProjectEstimatesAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectDescriptorTemp;
+        
+        private dalrinixObtainProjectEstimatesOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixObtainProjectEstimatesAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI projectDescriptor {
+            get {
+                return this.projectDescriptorTemp;
+            }
+            set {
+                this.projectDescriptorTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixObtainProjectEstimatesOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1924,15 +3116,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkJobAnalysisCompletion : object {
         
-        private dalrinixWaitForAnalysesAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixJobDescriptorAPI[] jobsTemp;
+        
+        private dalrinixCheckJobAnalysisCompletionOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixWaitForAnalysesAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("jobs")]
+        public dalrinixJobDescriptorAPI[] jobs {
+            get {
+                return this.jobsTemp;
+            }
+            set {
+                this.jobsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixCheckJobAnalysisCompletionOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1943,10 +3160,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkJobAnalysisCompletionResponse : object {
         
-        private dalrinixWaitForAnalysesOperationStatusAPI returnTemp;
+        private dalrinixJobStatusResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixWaitForAnalysesOperationStatusAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobStatusResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -1962,15 +3180,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadJobFileURL : object {
         
-        private dalrinixDownloadJobFileMTOM requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixFileDescriptorAPI[] filesTemp;
+        
+        private dalrinixDownloadJobFileURLOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadJobFileMTOM request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixFileDescriptorAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadJobFileURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -1981,10 +3224,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadJobFileURLResponse : object {
         
-        private dalrinixDownloadJobFileURLResponse returnTemp;
+        private dalrinixJobFileURLResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadJobFileURLResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobFileURLResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -2000,15 +3244,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkJobFileCompletion : object {
         
-        private dalrinixCheckProjectCompletionAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixFileDescriptorAPI[] filesTemp;
+        
+        private dalrinixCheckJobFileCompletionOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixCheckProjectCompletionAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixFileDescriptorAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixCheckJobFileCompletionOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -2019,10 +3288,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class checkJobFileCompletionResponse : object {
         
-        private dalrinixCheckProjectFileCompletionOperationStatusAPI returnTemp;
+        private dalrinixJobFileStatusResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixCheckProjectFileCompletionOperationStatusAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixJobFileStatusResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -2038,15 +3308,40 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectFileURL : object {
         
-        private dalrinixDownloadProjectOptionsAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixFileDescriptorAPI[] filesTemp;
+        
+        private dalrinixDownloadProjectFileURLOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectOptionsAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("files")]
+        public dalrinixFileDescriptorAPI[] files {
+            get {
+                return this.filesTemp;
+            }
+            set {
+                this.filesTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixDownloadProjectFileURLOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -2057,10 +3352,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class downloadProjectFileURLResponse : object {
         
-        private dalrinixDownloadProjectFileURLResponse returnTemp;
+        private dalrinixProjectFileURLAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixDownloadProjectFileURLResponse @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectFileURLAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -2076,15 +3372,27 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class getSupportedFilesInfo : object {
         
-        private dalrinixGetSupportedFilesInfoAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixGetSupportedFilesInfoOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixGetSupportedFilesInfoAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixGetSupportedFilesInfoOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -2114,15 +3422,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectStatistics : object {
         
-        private dalrinixObtainProjectStatisticsBetaAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixObtainProjectStatisticsOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixObtainProjectStatisticsBetaAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixObtainProjectStatisticsOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -2133,10 +3465,11 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectStatisticsResponse : object {
         
-        private dalrinixObtainProjectStatisticsResponseBetaAPI returnTemp;
+        private dalrinixProjectStatisticsResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixObtainProjectStatisticsResponseBetaAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectStatisticsResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -2152,15 +3485,39 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectMetrics : object {
         
-        private dalrinixObtainProjectMetricsBetaAPI requestTemp;
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI projectTemp;
+        
+        private dalrinixObtainProjectMetricsOptionsAPI optionsTemp;
         
         /// <remarks/>
-        public dalrinixObtainProjectMetricsBetaAPI request {
+        public loginAPI loginAPI {
             get {
-                return this.requestTemp;
+                return this.loginAPITemp;
             }
             set {
-                this.requestTemp = value;
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixProjectDescriptorAPI project {
+            get {
+                return this.projectTemp;
+            }
+            set {
+                this.projectTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixObtainProjectMetricsOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
             }
         }
     }
@@ -2171,10 +3528,137 @@ namespace LannoVex.ServiceReference {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
     public partial class obtainProjectMetricsResponse : object {
         
-        private dalrinixObtainProjectMetricsResponseBetaAPI returnTemp;
+        private dalrinixProjectMetricsResponseAPI[] returnTemp;
         
         /// <remarks/>
-        public dalrinixObtainProjectMetricsResponseBetaAPI @return {
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectMetricsResponseAPI[] @return {
+            get {
+                return this.returnTemp;
+            }
+            set {
+                this.returnTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class createTemplate : object {
+        
+        private loginAPI loginAPITemp;
+        
+        private dalrinixTemplateAPI templateTemp;
+        
+        private dalrinixCreateTemplateOptionsAPI optionsTemp;
+        
+        /// <remarks/>
+        public loginAPI loginAPI {
+            get {
+                return this.loginAPITemp;
+            }
+            set {
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixTemplateAPI template {
+            get {
+                return this.templateTemp;
+            }
+            set {
+                this.templateTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixCreateTemplateOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class createTemplateResponse : object {
+        
+        private dalrinixCreateTemplateResponseAPI returnTemp;
+        
+        /// <remarks/>
+        public dalrinixCreateTemplateResponseAPI @return {
+            get {
+                return this.returnTemp;
+            }
+            set {
+                this.returnTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class updateProjectWorkflowActivity : object {
+        
+        private loginAPI loginAPITemp;
+        
+        private dalrinixProjectDescriptorAPI[] projectsTemp;
+        
+        private dalrinixUpdateProjectWorkflowActivityOptionsAPI optionsTemp;
+        
+        /// <remarks/>
+        public loginAPI loginAPI {
+            get {
+                return this.loginAPITemp;
+            }
+            set {
+                this.loginAPITemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("projects")]
+        public dalrinixProjectDescriptorAPI[] projects {
+            get {
+                return this.projectsTemp;
+            }
+            set {
+                this.projectsTemp = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dalrinixUpdateProjectWorkflowActivityOptionsAPI options {
+            get {
+                return this.optionsTemp;
+            }
+            set {
+                this.optionsTemp = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class updateProjectWorkflowActivityResponse : object {
+        
+        private dalrinixProjectWorkflowActivityResponseAPI[] returnTemp;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("return")]
+        public dalrinixProjectWorkflowActivityResponseAPI[] @return {
             get {
                 return this.returnTemp;
             }
@@ -3587,5 +5071,1090 @@ namespace LannoVex.ServiceReference {
         
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         System.Threading.Tasks.Task<obtainProjectMetricsResponse> obtainProjectMetricsAsync(obtainProjectMetrics request);
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class loginAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadReferenceMaterialsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadReferenceMaterialsURLOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixReferenceMaterialsURLResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectDescriptorAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainProjectExtraInfoOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainProjectExtraInfoResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixSimilarityDescriptorAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainProjectsSimilarityOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectsSimilarityResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixMoveProjectWorkflowAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixMoveProjectWorkflowOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixMoveProjectWorkflowResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesURLAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesURLOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesURLResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectURLOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectURLResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainPMProjectEditorLinkOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainPMProjectEditorLinkResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixFileDescriptorAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectFileMTOMOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectFileMTOMAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesURLAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesURLOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesURLResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCheckProjectCompletionOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCheckProjectCompletionResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobDescriptorAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainJobMetricsOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobMetricsResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectMetricsMTOMOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectMetricsMTOMResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixGenerateJobFileOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobFileBaseResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesMTOMAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesMTOMOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesMTOMResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadJobMTOMOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobFileMTOMResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateJobStepPropertyAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateJobStepPropertyOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateJobStepPropertyResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateJobWorkflowActivityOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobWorkflowActivityResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCheckProjectFileCompletionOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectFileStatusResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadReferenceMaterialsMTOMOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixReferenceMaterialsMTOMResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectActivityOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectActivityResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateWorkflowAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectWorkflowOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectWorkflowResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixGenerateProjectFileOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixGenerateProjectFileResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixTemplateDescriptorAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainPMTemplateEditorLinkOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainPMTemplateEditorLinkResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobGroupDescriptorAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateJobGroupWorkflowOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateJobGroupWorkflowResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectEstimatesAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectEstimatesOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectEstimatesResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobWorkflowMoveAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixMoveJobWorkflowOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixMoveJobWorkflowResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadJobFileMTOMOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectMetricsURLOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectMetricsURLResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixTemplateAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCreateTemplateOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCreateTemplateResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectMTOMOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectMTOMResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesMTOMAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesMTOMOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesMTOMResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectURLAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCreateProjectURLOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCreateProjectURLResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectMTOMAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCreateProjectMTOMOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCreateProjectMTOMResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCheckJobCompletionOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobStatusResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectWorkflowActivityOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectWorkflowActivityResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainJobExtraInfoOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobExtraInfoResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixStartProjectOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectStartResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectsSimilarityPairAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixGenerateProjectsSimilarityOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectsSimilarityDescriptorAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixStepLinguistAssignmentAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixAssignLinguistToProjectOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixAssignLinguistToProjectResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadJobURLOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobFileURLResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobLinguistAssignmentAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixAssignLinguistToJobOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobLinguistAssignmentResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTargetLanguagesAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTargetLanguagesOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTargetLanguagesResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixFilterProjectAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixFindProjectOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectDetailsResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectStepPropertyAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectStepPropertyOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectStepPropertyResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainProjectAllStatisticsResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCheckProjectAnalysisCompletionOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCheckProjectAnalysisCompletionResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateProjectOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectUpdateResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixGetDALRINIXInfoOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixGetDALRINIXInfoResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainProjectEstimatesOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainProjectEstimatesResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCheckJobAnalysisCompletionOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadJobFileURLOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixCheckJobFileCompletionOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixJobFileStatusResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectFileURLOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectFileURLAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixGetSupportedFilesInfoOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixGetSupportedFilesInfoResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainProjectStatisticsOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectStatisticsResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixObtainProjectMetricsOptionsAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectMetricsResponseAPI : object {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadJobOptionsAPI : dalrinixBaseOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectMetricsFileResponseAPI : dalrinixBaseOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class metricsProgressBase : packageCompletenessBase {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class coreMetricsBase : packageCompletenessBase {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixAddTranslationFilesAPI : dalrinixBaseProjectFilesAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesAPI : dalrinixBaseProjectFilesAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectFileAPI : dalrinixBaseProjectFilesAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixProjectFileResponseAPI : dalrinixUpdateFilesResponseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixDownloadProjectOptionsAPI : dalrinixBaseOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesAPI : dalrinixBaseProjectFilesAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixReferenceMaterialsBaseResponseAPI : dalrinixBaseOptionsAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesURL : dalrinixUpdateFilesBaseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesMTOM : dalrinixUpdateFilesBaseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesURL : dalrinixUpdateFilesBaseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixAddTranslationFiles : dalrinixUpdateFilesBaseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesMTOM : dalrinixUpdateFilesBaseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesURLResponse : dalrinixUpdateFilesResponseBaseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateReferenceFilesMTOMResponse : dalrinixUpdateFilesResponseBaseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesURLResponse : dalrinixUpdateFilesResponseBaseAPI {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://customer.v2.webservice.projectmanagergui.velnorel.com/")]
+    public partial class dalrinixUpdateTranslationFilesMTOMResponse : dalrinixUpdateFilesResponseBaseAPI {
     }
 }

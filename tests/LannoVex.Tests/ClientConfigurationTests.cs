@@ -1,28 +1,33 @@
+using System;
 using System.ServiceModel;
+using System.ServiceModel.Description;
+using LannoVex.ServiceReference;
 using LannoVex.TermWebService;
 using Xunit;
 
 namespace LannoVex.Tests
 {
-    /// <summary>Clients made from App.config (.NET Framework only).</summary>
+    /// <summary>Clients made from App.config (.NET Framework only): by default, by endpoint name, and by name with an address.</summary>
     public class ClientConfigurationTests
     {
         const string Other = "http://127.0.0.1:8080/other";
 
-        static void AssertEndpoint<T>(ClientBase<T> client, string address) where T : class
+        [Theory]
+        [InlineData(typeof(TermWebServiceClient), "TermWebServicePort", "http://127.0.0.1:8080/term")]
+        [InlineData(typeof(DALRINIXCustomerMTOMWebServiceClient), "DALRINIXCustomerMTOMWebServicePort", "http://127.0.0.1:8080/customer")]
+        public void ClientMadeFromConfiguration(Type client, string endpointName, string configured)
         {
-            Assert.Equal(address, client.Endpoint.Address.Uri.ToString());
-            Assert.Equal(WSMessageEncoding.Mtom, Assert.IsType<BasicHttpBinding>(client.Endpoint.Binding).MessageEncoding);
+            AssertEndpoint(Activator.CreateInstance(client), configured);
+            AssertEndpoint(Activator.CreateInstance(client, endpointName), configured);
+            AssertEndpoint(Activator.CreateInstance(client, endpointName, Other), Other);
+            AssertEndpoint(Activator.CreateInstance(client, endpointName, new EndpointAddress(Other)), Other);
         }
 
-        [Fact]
-        public void TermWebServiceClient()
+        static void AssertEndpoint(object client, string address)
         {
-            const string configured = "http://127.0.0.1:8080/term";
-            AssertEndpoint(new TermWebServiceClient(), configured);
-            AssertEndpoint(new TermWebServiceClient("TermWebServicePort"), configured);
-            AssertEndpoint(new TermWebServiceClient("TermWebServicePort", Other), Other);
-            AssertEndpoint(new TermWebServiceClient("TermWebServicePort", new EndpointAddress(Other)), Other);
+            var endpoint = (ServiceEndpoint)client.GetType().GetProperty("Endpoint").GetValue(client);
+            Assert.Equal(address, endpoint.Address.Uri.ToString());
+            Assert.Equal(WSMessageEncoding.Mtom, Assert.IsType<BasicHttpBinding>(endpoint.Binding).MessageEncoding);
         }
     }
 }

@@ -5,8 +5,10 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using LannoVex.Stubs;
+using Xunit;
 
 namespace LannoVex.Tests;
 
@@ -50,6 +52,25 @@ public sealed class StandIn : IDisposable
 
     /// <summary>How many answers came back: the length of an array, else 1 for a non-null answer.</summary>
     public static int Count(object? answer) => answer is Array array ? array.Length : answer == null ? 0 : 1;
+
+    /// <summary>Calls a Task-returning client method and checks that one answer came back per item sent.</summary>
+    public static async Task AssertTaskForm(object client, string operation)
+    {
+        var method = client.GetType().GetMethod(operation)!;
+        var arguments = Arguments(method, method.GetParameters().Length);
+        var task = (Task)method.Invoke(client, arguments)!;
+        await task;
+        var response = task.GetType().GetProperty("Result")!.GetValue(task)!;
+        var answer = response.GetType().GetProperty("return")!.GetValue(response);
+        int items = method.GetParameters().Zip(arguments)
+            .Where(p => p.First.Name is not ("loginAPI" or "options")).Sum(p => p.Second is Array a ? a.Length : 1);
+        Assert.Equal(answer is Array ? items : 1, Count(answer));
+    }
+
+    /// <summary>The names of the Task-returning operations that a client class declares.</summary>
+    public static TheoryData<string> TaskOperations(Type client) => new(client
+        .GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+        .Where(m => m.Name.EndsWith("Async")).Select(m => m.Name));
 
     public void Dispose() => Server.Dispose();
 }
