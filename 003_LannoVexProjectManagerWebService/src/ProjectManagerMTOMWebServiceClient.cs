@@ -1,5 +1,7 @@
 namespace LannoVex.ProjectManagerWebService {
     using System;
+    using LannoVex.ServiceReference;
+    using languageCODE = LannoVex.TermWebService.languageCODE;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -9,6 +11,7 @@ namespace LannoVex.ProjectManagerWebService {
         public ProjectManagerMTOMWebServiceClient() {
         }
         
+#if NETFRAMEWORK
         public ProjectManagerMTOMWebServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -21,6 +24,7 @@ namespace LannoVex.ProjectManagerWebService {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public ProjectManagerMTOMWebServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

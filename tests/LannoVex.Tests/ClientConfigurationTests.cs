@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using System.ServiceModel.Description;
+using LannoVex.ProjectManagerWebService;
 using LannoVex.ServiceReference;
 using LannoVex.TermWebService;
 using Xunit;
@@ -15,6 +16,7 @@ namespace LannoVex.Tests
         [Theory]
         [InlineData(typeof(TermWebServiceClient), "TermWebServicePort", "http://127.0.0.1:8080/term")]
         [InlineData(typeof(DALRINIXCustomerMTOMWebServiceClient), "DALRINIXCustomerMTOMWebServicePort", "http://127.0.0.1:8080/customer")]
+        [InlineData(typeof(ProjectManagerMTOMWebServiceClient), "ProjectManagerMTOMWebServicePort", "http://127.0.0.1:8080/pm")]
         public void ClientMadeFromConfiguration(Type client, string endpointName, string configured)
         {
             AssertEndpoint(Activator.CreateInstance(client), configured);
