@@ -192,7 +192,7 @@ public class CustomerWebServiceTests : IClassFixture<StandIn>
 
     [Fact]
     public void findProject() =>
-        Assert.Equal(1, client.findProject(new loginAPI(), new dalrinixFilterProjectAPI(), new dalrinixFindProjectOptionsAPI()).Length);
+        Assert.Single(client.findProject(new loginAPI(), new dalrinixFilterProjectAPI(), new dalrinixFindProjectOptionsAPI()));
 
     [Fact]
     public void updateProjectStepProperty() =>
@@ -240,11 +240,11 @@ public class CustomerWebServiceTests : IClassFixture<StandIn>
 
     [Fact]
     public void obtainProjectStatistics() =>
-        Assert.Equal(1, client.obtainProjectStatistics(new loginAPI(), new dalrinixProjectDescriptorAPI(), new dalrinixObtainProjectStatisticsOptionsAPI()).Length);
+        Assert.Single(client.obtainProjectStatistics(new loginAPI(), new dalrinixProjectDescriptorAPI(), new dalrinixObtainProjectStatisticsOptionsAPI()));
 
     [Fact]
     public void obtainProjectMetrics() =>
-        Assert.Equal(1, client.obtainProjectMetrics(new loginAPI(), new dalrinixProjectDescriptorAPI(), new dalrinixObtainProjectMetricsOptionsAPI()).Length);
+        Assert.Single(client.obtainProjectMetrics(new loginAPI(), new dalrinixProjectDescriptorAPI(), new dalrinixObtainProjectMetricsOptionsAPI()));
 
     [Theory, MemberData(nameof(Operations))]
     public Task TaskForm(string operation) => AssertTaskForm(client, operation);

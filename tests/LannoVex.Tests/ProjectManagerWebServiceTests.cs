@@ -90,7 +90,7 @@ public class ProjectManagerWebServiceTests : IClassFixture<StandIn>
 
     [Fact]
     public void obtainProjectStatistics() =>
-        Assert.Equal(1, client.obtainProjectStatistics(new loginAPI(), new dalrinixProjectDescriptorAPI(), new dalrinixObtainProjectStatisticsOptionsAPI()).Length);
+        Assert.Single(client.obtainProjectStatistics(new loginAPI(), new dalrinixProjectDescriptorAPI(), new dalrinixObtainProjectStatisticsOptionsAPI()));
 
     [Fact]
     public void updateUser() =>
@@ -102,11 +102,11 @@ public class ProjectManagerWebServiceTests : IClassFixture<StandIn>
 
     [Fact]
     public void findCustomer() =>
-        Assert.Equal(1, client.findCustomer(new loginAPI(), new dalrinixFindCustomerAPI(), new dalrinixFindCustomerOptionsAPI()).Length);
+        Assert.Single(client.findCustomer(new loginAPI(), new dalrinixFindCustomerAPI(), new dalrinixFindCustomerOptionsAPI()));
 
     [Fact]
     public void obtainProjectMetrics() =>
-        Assert.Equal(1, client.obtainProjectMetrics(new loginAPI(), new dalrinixProjectDescriptorAPI(), new dalrinixObtainProjectMetricsOptionsAPI()).Length);
+        Assert.Single(client.obtainProjectMetrics(new loginAPI(), new dalrinixProjectDescriptorAPI(), new dalrinixObtainProjectMetricsOptionsAPI()));
 
     [Fact]
     public void importTMURL() =>
@@ -178,7 +178,7 @@ public class ProjectManagerWebServiceTests : IClassFixture<StandIn>
 
     [Fact]
     public void findProject() =>
-        Assert.Equal(1, client.findProject(new loginAPI(), new dalrinixFilterProjectAPI(), new dalrinixFindProjectOptionsAPI()).Length);
+        Assert.Single(client.findProject(new loginAPI(), new dalrinixFilterProjectAPI(), new dalrinixFindProjectOptionsAPI()));
 
     [Fact]
     public void obtainProjectAllStatistics() =>
@@ -243,7 +243,7 @@ public class ProjectManagerWebServiceTests : IClassFixture<StandIn>
 
     [Fact]
     public void findUser() =>
-        Assert.Equal(1, client.findUser(new loginAPI(), new dalrinixFindUserAPI(), new dalrinixFindUserOptionsAPI()).Length);
+        Assert.Single(client.findUser(new loginAPI(), new dalrinixFindUserAPI(), new dalrinixFindUserOptionsAPI()));
 
     [Fact]
     public void updateProjectEstimates() =>
@@ -251,7 +251,7 @@ public class ProjectManagerWebServiceTests : IClassFixture<StandIn>
 
     [Fact]
     public void findTemplate() =>
-        Assert.Equal(1, client.findTemplate(new loginAPI(), new dalrinixFindTemplateAPI(), new dalrinixFindTemplateOptionsAPI()).Length);
+        Assert.Single(client.findTemplate(new loginAPI(), new dalrinixFindTemplateAPI(), new dalrinixFindTemplateOptionsAPI()));
 
     [Fact]
     public void moveJobWorkflow() =>
@@ -283,7 +283,7 @@ public class ProjectManagerWebServiceTests : IClassFixture<StandIn>
 
     [Fact]
     public void obtainCustomFields() =>
-        Assert.Equal(1, client.obtainCustomFields(new loginAPI(), new dalrinixCustomFieldsFilterAPI(), new dalrinixObtainCustomFieldsOptionsAPI()).Length);
+        Assert.Single(client.obtainCustomFields(new loginAPI(), new dalrinixCustomFieldsFilterAPI(), new dalrinixObtainCustomFieldsOptionsAPI()));
 
     [Fact]
     public void downloadProjectMetricsURL() =>
