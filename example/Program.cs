@@ -5,11 +5,6 @@ using LannoVex.ProjectManagerWebService;
 using LannoVex.ServiceReference;
 using Term = LannoVex.TermWebService;
 
-if (args.Length != 1)
-{
-    Console.Error.WriteLine("usage: dotnet run --project example -- http://127.0.0.1:8080/");
-    return 1;
-}
 var binding = new BasicHttpBinding { MessageEncoding = WSMessageEncoding.Mtom };
 var address = new EndpointAddress(args[0]);
 
@@ -27,4 +22,3 @@ var projectManagerClient = new ProjectManagerMTOMWebServiceClient(binding, addre
 var customers = projectManagerClient.updateCustomer(new loginAPI(),
     new[] { new dalrinixUpdateCustomerAPI { customerName = "Example customer" } }, new dalrinixUpdateCustomerOptionsAPI());
 Console.WriteLine($"updateCustomer: {customers.Length} answer ({customers.GetType().GetElementType()!.Name})");
-return 0;
